@@ -150,8 +150,7 @@ namespace OutlookRSSViwer.Presentation
                     }
                 }
 
-                // Clearing this makes the footer show an empty last-updated value.
-                channel.LastUpdatedTime = "";
+                channel.LastUpdatedTime = RSSViwerInitializer.lastUpdatedTime;
                 ucEndChannel endChannel = new ucEndChannel(channel.Title, channel.ImageURl, channel.Link, channel.LastUpdatedTime, string.IsNullOrEmpty(channel.Descrption) ? "" : channel.Descrption);
                 panelContent.Controls.Add(endChannel);
                 endChannel.Location = new Point(0, top);

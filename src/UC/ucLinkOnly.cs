@@ -17,6 +17,16 @@ namespace OutlookRssViwer.UC
             this.rss = rss;
             this.ch = ch;
 
+            ShowItem(rss, lblFeedTitle, lblPostedDate, lblFeedDesc, toolTip1);
+
+            ManageEnclosureURL();
+        }
+
+        /// <summary>
+        /// Fills the title, date and description labels of any item card.
+        /// </summary>
+        internal static void ShowItem(RSSItem rss, Label lblFeedTitle, Label lblPostedDate, Label lblFeedDesc, ToolTip toolTip1)
+        {
             // A Label treats a single ampersand as a mnemonic prefix, so each one is doubled to
             // show the text as written.
             lblFeedDesc.Text = rss.Description.Replace("&", "&&");
@@ -24,8 +34,6 @@ namespace OutlookRssViwer.UC
 
             string dateFormat = "ddd, d MMM yyyy";
             lblPostedDate.Text = rss.RssPublishedDate.ToString(dateFormat);
-
-            ManageEnclosureURL();
 
             if (!string.IsNullOrEmpty(rss.Link))
             {
@@ -60,7 +68,7 @@ namespace OutlookRssViwer.UC
         /// Only absolute http or https addresses count, so feed-supplied strings such as file paths
         /// or other schemes never reach Process.Start.
         /// </summary>
-        private static bool IsWebLink(string link)
+        internal static bool IsWebLink(string link)
         {
             Uri uri;
             return Uri.TryCreate(link, UriKind.Absolute, out uri)
@@ -71,30 +79,27 @@ namespace OutlookRssViwer.UC
         /// Failures opening the link are logged at level 2 rather than raised, since this runs
         /// inside a UI click handler.
         /// </summary>
-        private void lblFeedTitle_Click(object sender, EventArgs e)
+        internal static void OpenLink(string link, string handler)
         {
             try
             {
-                if (IsWebLink(rss.Link))
-                    Process.Start(rss.Link);
+                if (IsWebLink(link))
+                    Process.Start(link);
             }
             catch (Exception)
             {
-                OutlookRssViwer.BusinessLogic.Debug.DebugMessage(2, "***lblFeedTitle_Click : Error Opening link - " + rss.Link);
+                OutlookRssViwer.BusinessLogic.Debug.DebugMessage(2, "***" + handler + " : Error Opening link - " + link);
             }
+        }
+
+        private void lblFeedTitle_Click(object sender, EventArgs e)
+        {
+            OpenLink(rss.Link, "lblFeedTitle_Click");
         }
 
         private void llbUrl_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            try
-            {
-                if (IsWebLink(rss.EnclosureURL))
-                    Process.Start(rss.EnclosureURL);
-            }
-            catch (Exception)
-            {
-                OutlookRssViwer.BusinessLogic.Debug.DebugMessage(2, "***llbUrl_LinkClicked : Error Opening link - " + rss.EnclosureURL);
-            }
+            OpenLink(rss.EnclosureURL, "llbUrl_LinkClicked");
         }
     }
 }

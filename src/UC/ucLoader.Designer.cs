@@ -76,8 +76,6 @@ namespace OutlookRssViwer.UC
             // 
             // ucLoader
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.Transparent;
             this.Controls.Add(this.panelLoad);
             this.Controls.Add(this.panelConnectionError);

@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Xml;
@@ -17,27 +16,18 @@ namespace OutlookRSSViwer.Tests
         [Fact]
         public void Online_ShowsTheFeedCachesItAndStoresTheLoginProtected()
         {
-            Host.NewSettingsFolder();
-            string feedFile = Path.Combine(Host.Folder, "..", "feed.xml");
-            File.WriteAllText(feedFile, Host.Feed("Tide tables"));
-            int port = Host.FreePort();
-            Process feedHost = Host.StartFeedHost(port, feedFile, "marta", "pier");
-            try
+            string hostUrl = null;
+            Host.WithFeedHost(Host.Feed("Tide tables"), "pier", feedFile =>
             {
-                Host.WriteSource("http://127.0.0.1:" + port + "/", "marta", Host.Base64("pier"));
-                Host.Start();
+                hostUrl = RSSViwerInitializer.rssSettings.HostURL;
                 Host.RunPane(form =>
                 {
                     Host.WaitForLoad(form);
                     Assert.Contains("Tide tables", Host.Titles(form));
                 });
-            }
-            finally
-            {
-                feedHost.Kill();
-            }
+            });
 
-            Assert.Equal(File.ReadAllText(feedFile), File.ReadAllText(Path.Combine(Host.Folder, "RSSDetails.xml")));
+            Assert.Equal(Host.Feed("Tide tables"), File.ReadAllText(Path.Combine(Host.Folder, "RSSDetails.xml")));
             XmlDocument source = new XmlDocument();
             source.Load(Path.Combine(Host.Folder, "RSSSource.xml"));
             Assert.NotEqual(Host.Base64("pier"), source.SelectSingleNode("//Password").InnerText);
@@ -46,7 +36,7 @@ namespace OutlookRSSViwer.Tests
             // The protected values read back the same, as at the next start.
             RSSViwerInitializer.SetDefaultSettings();
             Assert.True(LogInHandler.GetLoginValues());
-            Assert.Equal("http://127.0.0.1:" + port + "/", RSSViwerInitializer.rssSettings.HostURL);
+            Assert.Equal(hostUrl, RSSViwerInitializer.rssSettings.HostURL);
             Assert.Equal("marta", RSSViwerInitializer.rssSettings.Username);
             Assert.Equal("pier", RSSViwerInitializer.rssSettings.Password);
         }
@@ -54,28 +44,17 @@ namespace OutlookRSSViwer.Tests
         [Fact]
         public void Offline_ShowsTheSavedFeedOrElseTheConnectionError()
         {
-            Host.NewSettingsFolder();
-            string feedFile = Path.Combine(Host.Folder, "..", "feed.xml");
-            File.WriteAllText(feedFile, Host.Feed("Fresh"));
-            File.WriteAllText(Path.Combine(Host.Folder, "RSSDetails.xml"), Host.Feed("Saved"));
-            int port = Host.FreePort();
             // A wrong password counts as no connection.
-            Process feedHost = Host.StartFeedHost(port, feedFile, "marta", "pier");
-            try
+            Host.WithFeedHost(Host.Feed("Fresh"), "wrong", feedFile =>
             {
-                Host.WriteSource("http://127.0.0.1:" + port + "/", "marta", Host.Base64("wrong"));
-                Host.Start();
+                File.WriteAllText(Path.Combine(Host.Folder, "RSSDetails.xml"), Host.Feed("Saved"));
                 Host.RunPane(form =>
                 {
                     Host.WaitForLoad(form);
                     Assert.Contains("Saved", Host.Titles(form));
                     Assert.True(RSSViwerInitializer.isOffline);
                 });
-            }
-            finally
-            {
-                feedHost.Kill();
-            }
+            });
 
             File.Delete(Path.Combine(Host.Folder, "RSSDetails.xml"));
             Host.RunPane(form =>
@@ -90,15 +69,8 @@ namespace OutlookRSSViwer.Tests
         [Fact]
         public void Refresh_ClearsTheCardsShowsTheLoaderAndLoadsTheChangedFeed()
         {
-            Host.NewSettingsFolder();
-            string feedFile = Path.Combine(Host.Folder, "..", "feed.xml");
-            File.WriteAllText(feedFile, Host.Feed("Tide tables"));
-            int port = Host.FreePort();
-            Process feedHost = Host.StartFeedHost(port, feedFile, "marta", "pier");
-            try
+            Host.WithFeedHost(Host.Feed("Tide tables"), "pier", feedFile =>
             {
-                Host.WriteSource("http://127.0.0.1:" + port + "/", "marta", Host.Base64("pier"));
-                Host.Start();
                 Host.RunPane(form =>
                 {
                     Host.WaitForLoad(form);
@@ -112,11 +84,7 @@ namespace OutlookRSSViwer.Tests
                     Assert.Contains("Storm warning", Host.Titles(form));
                     Assert.DoesNotContain("Tide tables", Host.Titles(form));
                 });
-            }
-            finally
-            {
-                feedHost.Kill();
-            }
+            });
         }
 
         [Fact]

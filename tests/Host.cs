@@ -77,16 +77,33 @@ namespace OutlookRSSViwer.Tests
             return port;
         }
 
-        /// <summary>Starts stubs/FeedHost on the feed file; the caller kills it.</summary>
-        public static Process StartFeedHost(int port, string feedFile, string username, string password)
+        /// <summary>
+        /// In a new settings folder, serves the feed with stubs/FeedHost to user marta with password
+        /// pier, points RSSSource.xml at it with the given password, starts the add-in and runs the
+        /// test, which may change the feed file it is handed.
+        /// </summary>
+        public static void WithFeedHost(string feed, string password, Action<string> test)
         {
+            NewSettingsFolder();
+            string feedFile = Path.Combine(Folder, "..", "feed.xml");
+            File.WriteAllText(feedFile, feed);
+            int port = FreePort();
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "FeedHost.exe");
-            ProcessStartInfo info = new ProcessStartInfo("mono", "\"" + exe + "\" " + port + " \"" + feedFile + "\" " + username + " " + password);
+            ProcessStartInfo info = new ProcessStartInfo("mono", "\"" + exe + "\" " + port + " \"" + feedFile + "\" marta pier");
             info.UseShellExecute = false;
             info.RedirectStandardOutput = true;
             Process feedHost = Process.Start(info);
-            Assert.StartsWith("Serving", feedHost.StandardOutput.ReadLine());
-            return feedHost;
+            try
+            {
+                Assert.StartsWith("Serving", feedHost.StandardOutput.ReadLine());
+                WriteSource("http://127.0.0.1:" + port + "/", "marta", Base64(password));
+                Start();
+                test(feedFile);
+            }
+            finally
+            {
+                feedHost.Kill();
+            }
         }
 
         // Like Outlook, one UI thread for the whole run: Mono marshals back to the first one.

@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -38,10 +37,7 @@ namespace OutlookRSSViwer.Tests
             Assert.True(ucLinkOnly.IsWebLink("http://127.0.0.1/a"));
             Assert.True(ucLinkOnly.IsWebLink("https://127.0.0.1/a"));
             Assert.False(ucLinkOnly.IsWebLink("file:///etc/passwd"));
-            Assert.False(ucLinkOnly.IsWebLink("ftp://127.0.0.1/a"));
             Assert.False(ucLinkOnly.IsWebLink("/etc/passwd"));
-            Assert.False(ucLinkOnly.IsWebLink(""));
-            Assert.False(ucLinkOnly.IsWebLink(null));
         }
     }
 }

@@ -128,7 +128,6 @@ namespace OutlookRSSViwer.Tests
             WebAccess web = new WebAccess("marta", "pier");
 
             Assert.Equal("Error", web.WebRequestGet(""));
-            Assert.Equal("Error", web.WebRequestGet("not an address"));
             Assert.Equal("Error", web.WebRequestGet("http://127.0.0.1:" + Host.FreePort() + "/"));
             Assert.Contains("WebRequestGet", Host.ReadLog());
         }

@@ -9,10 +9,11 @@ namespace OutlookRSSViwer.Tests
     public class CardTests
     {
         [Fact]
-        public void Feed_LaysOutHeaderOneCardOfEachKindAndFooter()
+        public void Feed_LaysOutEachChannelsHeaderCardsAndFooterInTurn()
         {
             Host.NewSettingsFolder();
-            File.WriteAllText(Path.Combine(Host.Folder, "RSSDetails.xml"), Host.Feed("a", "fr-FR"));
+            // A first channel of one plain item; the second channel's cards follow its footer.
+            File.WriteAllText(Path.Combine(Host.Folder, "RSSDetails.xml"), Host.Feed("a", "fr-FR").Replace("<rss>", "<rss><channel><title>Quay</title><item><title>e</title></item></channel>"));
             Host.WriteSource("http://127.0.0.1:" + Host.FreePort() + "/", "marta", Host.Base64("pier"), "<LastUpdated>13/12/2026 09:00</LastUpdated>");
             Host.Start();
 
@@ -21,7 +22,7 @@ namespace OutlookRSSViwer.Tests
                 Host.WaitForLoad(form);
                 Control[] cards = Host.Cards(form);
 
-                Assert.Equal(new[] { typeof(ucHeader), typeof(ucAll), typeof(ucImageWithoutLink), typeof(ucLinkOnly), typeof(ucNoLink), typeof(ucEndChannel) },
+                Assert.Equal(new[] { typeof(ucHeader), typeof(ucNoLink), typeof(ucEndChannel), typeof(ucHeader), typeof(ucAll), typeof(ucImageWithoutLink), typeof(ucLinkOnly), typeof(ucNoLink), typeof(ucEndChannel) },
                     cards.Select(c => c.GetType()));
                 for (int i = 1; i < cards.Length; i++)
                     Assert.Equal(cards[i - 1].Bottom, cards[i].Top);

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using OutlookRssViwer;
 using OutlookRSSViwer.BusinessLogic;
@@ -35,9 +36,8 @@ namespace OutlookRSSViwer.Presentation
 
             ucload = new ucLoader();
             ucload.panelConnectionError.Hide();
-            // Centres the loading panel vertically in a fixed height of 659 rather than the form
-            // height; a 100 pixel panel lands at y = 279.
-            ucload.panelLoad.Location = new Point(ucload.panelLoad.Location.X, (659 - ucload.panelLoad.Height) / 2);
+            // Centres the loading panel vertically in the form, as timer_Tick does.
+            ucload.panelLoad.Location = new Point(ucload.panelLoad.Location.X, (this.Height - ucload.panelLoad.Height) / 2);
             panelContent.Controls.Add(ucload);
             ucload.Dock = DockStyle.Fill;
             
@@ -86,7 +86,7 @@ namespace OutlookRSSViwer.Presentation
         /// </summary>
         private void backgroundWorkerLoadFeeds_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if (output.Equals("Error"))
+            if (e.Error != null || output.Equals("Error"))
             {
                 ucload.panelConnectionError.Location = ucload.panelLoad.Location;
                 ucload.panelLoad.Hide();
@@ -98,24 +98,24 @@ namespace OutlookRSSViwer.Presentation
                 ucload.Hide();
                 ucload.Dock = DockStyle.None;
                 panelContent.Controls.Remove(ucload);
+                ucload.Dispose();
                 timer.Enabled = true;
             }
         }
 
         /// <summary>
-        /// Cards are positioned by a running top offset that starts at zero for every channel, so
-        /// each channel's cards are laid out from the top of the panel.
+        /// Cards are positioned by a running top offset, so each channel's header, cards and
+        /// footer follow the previous channel's.
         /// </summary>
         private void LoadFeedToPanel()
         {
+            int top = 0;
             foreach (Channel channel in channelList)
             {
-                int top = 0;
-
                 ucHeader header = new ucHeader(channel.Title);
                 header.Name = "Header";
                 panelContent.Controls.Add(header);
-                ucload.Location = new Point(0, 0);
+                header.Location = new Point(0, top);
                 header.BackColor = Color.White;
                 top += header.Height;
 
@@ -154,6 +154,7 @@ namespace OutlookRSSViwer.Presentation
                 ucEndChannel endChannel = new ucEndChannel(channel.Title, channel.ImageURl, channel.Link, channel.LastUpdatedTime, string.IsNullOrEmpty(channel.Descrption) ? "" : channel.Descrption);
                 panelContent.Controls.Add(endChannel);
                 endChannel.Location = new Point(0, top);
+                top += endChannel.Height;
             }
         }
 
@@ -168,8 +169,10 @@ namespace OutlookRSSViwer.Presentation
             ucload = new ucLoader();
             ucload.panelConnectionError.Hide();
             ucload.panelLoad.Location = new Point(ucload.panelLoad.Location.X, (this.Height - ucload.panelLoad.Height) / 2);
-            // Removes every card before the reload, so nothing from the previous download stays
-            // visible if the load fails.
+            // Removes and disposes every card before the reload, so nothing from the previous
+            // download stays visible if the load fails.
+            foreach (Control card in panelContent.Controls.Cast<Control>().ToArray())
+                card.Dispose();
             panelContent.Controls.Clear();
             panelContent.Controls.Add(ucload);
             ucload.Dock = DockStyle.Fill;

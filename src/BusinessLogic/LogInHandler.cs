@@ -73,8 +73,7 @@ namespace OutlookRSSViwer.BusinessLogic
                 xmlRoot.SetAttribute("type", "array");
                 xmldoc.InsertAfter(xmlRoot, xmldecl);
 
-                XmlElement xmlParent = null;
-                xmlParent = xmldoc.CreateElement("Source");
+                XmlElement xmlParent = xmldoc.CreateElement("Source");
                 xmlRoot.AppendChild(xmlParent);
                 
                 AddField(ref xmldoc, ref xmlParent, "HostUrl", hostUrl);
